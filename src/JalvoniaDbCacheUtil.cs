@@ -1,4 +1,3 @@
-using TinyFx.Extensions.StackExchangeRedis;
 using Jalvonia.DAL;
 
 namespace Jalvonia.Common.Caching

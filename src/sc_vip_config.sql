@@ -1,0 +1,1 @@
+CREATE TABLE sc_vip_config (OperatorID TEXT, CurrencyID TEXT);

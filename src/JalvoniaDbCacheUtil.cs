@@ -11,7 +11,7 @@ namespace Jalvonia.Common.Caching
             var list = new Sc_vip_configMO().GetAll();
             if (_allVipConfigDic == null)
                 _allVipConfigDic = list.GroupBy(d => d.OperatorID + "|" + d.CurrencyID).ToDictionary(d => d.Key, d => d.ToList());
-            return _allVipConfigDic;
+            return _allVipConfigDic ?? AllVipConfigDic();
         }
         public static List<Sc_vip_configEO> GetVipConfigList(string operatorId, string currencyId)
         {
